@@ -111,7 +111,7 @@ namespace Infragistics.Win.UltraWinGrid {
 
         private IBindingList list;
 
-        private bool filling;
+        private bool syncing;
 
         public UltraGrid() {
             this.DisplayLayout = new UltraGridLayout(this);
@@ -138,10 +138,10 @@ namespace Infragistics.Win.UltraWinGrid {
         }
 
         private void FillRows() {
-            if (this.filling || this.Columns.Count == 0) {
+            if (this.syncing || this.Columns.Count == 0) {
                 return;
             }
-            this.filling = true;
+            this.syncing = true;
             this.Rows.Clear();
             PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(this.list);
             foreach (object item in this.list) {
@@ -151,25 +151,25 @@ namespace Infragistics.Win.UltraWinGrid {
                     row.Cells[column.Index].Value = properties[column.Name].GetValue(item);
                 }
             }
-            this.filling = false;
+            this.syncing = false;
         }
 
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e) {
             base.OnCellValueChanged(e);
-            if (!this.filling && e.RowIndex >= 0 && this.Rows[e.RowIndex].Tag != null) {
+            if (!this.syncing && e.RowIndex >= 0 && this.Rows[e.RowIndex].Tag != null) {
                 this.Store(this.Rows[e.RowIndex]);
             }
         }
 
         protected override void OnRowLeave(DataGridViewCellEventArgs e) {
             base.OnRowLeave(e);
-            if (!this.filling && e.RowIndex != this.NewRowIndex && this.Rows[e.RowIndex].Tag == null) {
+            if (!this.syncing && e.RowIndex != this.NewRowIndex && this.Rows[e.RowIndex].Tag == null) {
                 this.Store(this.Rows[e.RowIndex]);
             }
         }
 
         private void Store(DataGridViewRow row) {
-            this.filling = true;
+            this.syncing = true;
             if (row.Tag == null) {
                 row.Tag = this.list.AddNew();
             }
@@ -178,7 +178,7 @@ namespace Infragistics.Win.UltraWinGrid {
                 properties[column.Name].SetValue(row.Tag, row.Cells[column.Index].Value);
             }
             ((IEditableObject)row.Tag).EndEdit();
-            this.filling = false;
+            this.syncing = false;
         }
 
         protected override void OnMouseDoubleClick(MouseEventArgs e) {
